@@ -40,6 +40,8 @@ public enum TYPE_INPUT : int
     INPUT_SETUP = 6,
     INPUT_POS = 8,
     INPUT_NEG = 16,
+    INPUT_READY = 32,
+    INPUT_AUTO_SEND = 64,
 }
 public enum TYPE_OUTPUT : int
 {
@@ -57,6 +59,29 @@ public enum TYPE_OUTPUT : int
     /// </summary>
     OUTPUT_IGN_LEARN = 24,
     OUTPUT_SEN_EN = 32,
+}
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct TOL_ITEM_T
+{
+    // Fields
+    public ANAL_TYPE analEN;
+    public float sealPosP;
+    public float sealPosN;
+    public float corePosP;
+    public float corePosN;
+    public float stripPosP;
+    public float stripPosN;
+    public float stripLenP;
+    public float stripLenN;
+    public float sealWidthP;
+    public float sealWidthN;
+    public float coreWidthP;
+    public float coreWidthN;
+    public float wireSplay;
+    public float variationFilter;
+    public float sealRatio;
+    public float sealLimit;
+    public float stripLimit;
 }
 public struct WIRE_SETTING_T
 {
@@ -141,4 +166,33 @@ public struct PIC_SIZE_T
 {
     public uint x;
     public uint y;
+}
+/// <summary>
+/// One measured record; import and export read and write it as back-to-back blocks of this layout.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+public struct REC_ITEM
+{
+    // Fields
+    public float corePosMax;
+    public float corePos;
+    public float corePosMin;
+    public float coreWidthMax;
+    public float coreWidth;
+    public float coreWidthMin;
+    public float sealPosMax;
+    public float sealPos;
+    public float sealPosMin;
+    public float sealWidthMax;
+    public float sealWidth;
+    public float sealWidthMin;
+    public float stripPosMax;
+    public float stripPos;
+    public float stripPosMin;
+    public float stripLenMax;
+    public float stripLen;
+    public float stripLenMin;
+    public float splayMax;
+    public float splay;
+    public float splayMin;
 }

@@ -140,7 +140,6 @@ namespace SelmeDor
             // 
             // dgvRecords
             // 
-            this.dgvRecords.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgvRecords.BackgroundColor = System.Drawing.Color.White;
             this.dgvRecords.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRecords.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -152,6 +151,7 @@ namespace SelmeDor
             this.stripPos,
             this.stripLen,
             this.splay});
+            this.dgvRecords.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgvRecords.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRecords.Location = new System.Drawing.Point(4, 4);
             this.dgvRecords.Name = "dgvRecords";

@@ -58,7 +58,7 @@ namespace SelmeDor
             {
                 byte[] structBytes = new byte[structSize];
                 Buffer.BlockCopy(recBytes, i * structSize, structBytes, 0, structSize);
-                hParent.recItems.Add((REC_ITEM)Protocol.BytesToStruct(structBytes, structSize, typeof(REC_ITEM)));
+                hParent.recItems.Add((REC_ITEM)tools.BytesToStruct(structBytes, structSize, typeof(REC_ITEM)));
                 recIdx++;
             }
             // After the loop, recIdx is the index of the last loaded record. It ends at -1 when
@@ -119,7 +119,7 @@ namespace SelmeDor
             {
                 for (int i = 0; i < hParent.recItems.Count; i++)
                 {
-                    byte[] rec = Protocol.StructToBytes(hParent.recItems[i]);
+                    byte[] rec = tools.StructToBytes(hParent.recItems[i]);
                     stream.Write(rec, 0, rec.Length);
                 }
 

@@ -228,6 +228,19 @@ namespace SelmeDor
         }
 
         /// <summary>
+        /// The inverse of StructToBytes: reads size bytes as a structure of the given type.
+        /// </summary>
+        public static object BytesToStruct(byte[] bytes, int size, Type type)
+        {
+            IntPtr buffer = Marshal.AllocHGlobal(size);
+            Marshal.Copy(bytes, 0, buffer, size);
+            object obj = Marshal.PtrToStructure(buffer, type);
+            Marshal.FreeHGlobal(buffer);
+
+            return obj;
+        }
+
+        /// <summary>
         /// 导出Excel方法
         /// </summary>
         /// <param name="dt">传入的数据表</param>
