@@ -275,6 +275,8 @@ namespace SelmeDor
                 MessageBox.Show("缺少Excel组件！");
                 return;
             }
+            excel.Quit();
+            Marshal.ReleaseComObject(excel);
         }
 
         /// <summary>
