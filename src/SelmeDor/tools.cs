@@ -47,14 +47,14 @@ namespace SelmeDor
         /// </summary>
         public static CFG_T alloc_CFG_T()
         {
-            CFG_T sl = new CFG_T();
-            sl.wire = new WIRE_SETTING_T[MAX_MODEL_NUM];
-            sl.outputMode = new TYPE_OUTPUT[OUTPUT_NUM];
-            sl.outputDelay = new int[OUTPUT_NUM];
-            sl.outputWidth = new int[OUTPUT_NUM];
-            sl.outputWireIdx = new int[OUTPUT_NUM];
-            sl.inputMode = new TYPE_INPUT[INPUT_NUM];
-            return sl;
+            CFG_T cfg = new CFG_T();
+            cfg.wire = new WIRE_SETTING_T[MAX_MODEL_NUM];
+            cfg.outputMode = new TYPE_OUTPUT[OUTPUT_NUM];
+            cfg.outputDelay = new int[OUTPUT_NUM];
+            cfg.outputWidth = new int[OUTPUT_NUM];
+            cfg.outputWireIdx = new int[OUTPUT_NUM];
+            cfg.inputMode = new TYPE_INPUT[INPUT_NUM];
+            return cfg;
         }
 
         
@@ -71,23 +71,23 @@ namespace SelmeDor
             for (i = 0; i < MAX_MODEL_NUM; ++i)
             {
                 cfg.wire[i].tol.analEN = (ANAL_TYPE)0xFFFF;
-                cfg.wire[i].tol.sealPosP = (float)2;
-                cfg.wire[i].tol.sealPosN = (float)2;
-                cfg.wire[i].tol.corePosP = (float)2;
-                cfg.wire[i].tol.corePosN = (float)2;
-                cfg.wire[i].tol.stripPosP = (float)2;
-                cfg.wire[i].tol.stripPosN = (float)2;
-                cfg.wire[i].tol.stripLenP = (float)2;
-                cfg.wire[i].tol.stripLenN = (float)2;
-                cfg.wire[i].tol.sealWidthP = (float)10;
-                cfg.wire[i].tol.sealWidthN = (float)10;
-                cfg.wire[i].tol.coreWidthP = (float)10;
-                cfg.wire[i].tol.coreWidthN = (float)10;
-                cfg.wire[i].tol.wireSplay = (float)50;
-                cfg.wire[i].tol.variationFilter = (float)1.25;
-                cfg.wire[i].tol.sealRatio = (float)85;
-                cfg.wire[i].tol.sealLimit = (float)100;
-                cfg.wire[i].tol.stripLimit = (float)50;
+                cfg.wire[i].tol.sealPosP = 2;
+                cfg.wire[i].tol.sealPosN = 2;
+                cfg.wire[i].tol.corePosP = 2;
+                cfg.wire[i].tol.corePosN = 2;
+                cfg.wire[i].tol.stripPosP = 2;
+                cfg.wire[i].tol.stripPosN = 2;
+                cfg.wire[i].tol.stripLenP = 2;
+                cfg.wire[i].tol.stripLenN = 2;
+                cfg.wire[i].tol.sealWidthP = 10;
+                cfg.wire[i].tol.sealWidthN = 10;
+                cfg.wire[i].tol.coreWidthP = 10;
+                cfg.wire[i].tol.coreWidthN = 10;
+                cfg.wire[i].tol.wireSplay = 50;
+                cfg.wire[i].tol.variationFilter = 1.25F;
+                cfg.wire[i].tol.sealRatio = 85;
+                cfg.wire[i].tol.sealLimit = 100;
+                cfg.wire[i].tol.stripLimit = 50;
             }
 
             for (i = 0; i < OUTPUT_NUM; ++i)
@@ -296,7 +296,7 @@ namespace SelmeDor
             string data = "";
             for (int i = 0; i < dt.Columns.Count; i++)
             {
-                data += dt.Columns[i].ColumnName.ToString();
+                data += dt.Columns[i].ColumnName;
                 if (i < dt.Columns.Count - 1)
                 {
                     data += ",";
