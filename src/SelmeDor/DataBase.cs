@@ -32,7 +32,7 @@ namespace SelmeDor
             fileDialog.RestoreDirectory = true;
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                filePath = fileDialog.FileName.ToString();
+                filePath = fileDialog.FileName;
             }
             else
             {
@@ -106,7 +106,7 @@ namespace SelmeDor
             saveFileDialog.RestoreDirectory = true; 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                filePath = saveFileDialog.FileName.ToString();
+                filePath = saveFileDialog.FileName;
             }
             else
             {
@@ -145,7 +145,7 @@ namespace SelmeDor
             saveFileDialog.RestoreDirectory = true;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                filePath = saveFileDialog.FileName.ToString();
+                filePath = saveFileDialog.FileName;
             }
             else
             {
