@@ -63,7 +63,6 @@ public enum TYPE_OUTPUT : int
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct TOL_ITEM_T
 {
-    // Fields
     public ANAL_TYPE analEN;
     public float sealPosP;
     public float sealPosN;
@@ -85,7 +84,6 @@ public struct TOL_ITEM_T
 }
 public struct WIRE_SETTING_T
 {
-    // Fields
     public TOL_ITEM_T tol;
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
     public int[] reserve;
@@ -96,7 +94,6 @@ public struct WIRE_SETTING_T
 [StructLayout(LayoutKind.Sequential, Pack = 1)]
 public struct COMM_TX_GEN_T
 {
-    // Fields
     public char frameHeader;
     public char rsvU8;
     public ushort len;
@@ -107,7 +104,6 @@ public struct COMM_TX_GEN_T
 [StructLayout(LayoutKind.Sequential, Pack = 1)]
 public struct COMM_TX_GEN_HEADER_T
 {
-    // Fields
     public char frameHeader;
     public char rsvU8;
     public ushort len;
@@ -116,7 +112,6 @@ public struct COMM_TX_GEN_HEADER_T
 [StructLayout(LayoutKind.Sequential, Pack = 1)]
 public struct COMM_FRAME_T
 {
-    // Fields
     public char frameHeader;
     public char rsvu8_1;
     public ushort len;
@@ -135,7 +130,6 @@ public struct COMM_FRAME_T
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct CFG_T
 {
-    // Fields
     public int modelNum;
     [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
     public WIRE_SETTING_T[] wire;
@@ -173,7 +167,6 @@ public struct PIC_SIZE_T
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 public struct REC_ITEM
 {
-    // Fields
     public float corePosMax;
     public float corePos;
     public float corePosMin;
